@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using Cynorix.Dtm.Communication;
-using Cynorix.Dtm.License;
 using Dq = Cynorix.Dtm.DataAccess;
 
 namespace Cynorix.Dtm
@@ -52,7 +50,7 @@ namespace Cynorix.Dtm
         /// Range of supported formats.
         /// </summary>
         [DataMember(IsRequired = true, Order = 6)] 
-        public Dq.DatasetFormats DatasetFormats { set; get; }
+        public DatasetFormats DatasetFormats { set; get; }
 
         /// <summary>
         /// Category of the DTM, indicates which standard function is used with the type.
@@ -118,7 +116,7 @@ namespace Cynorix.Dtm
         /// <summary>
         /// Ctor for internal use
         /// </summary>
-        protected TypeInfo(string name, string productManufacturerName, string revision, Guid typeId, Dq.DatasetFormats datasetFormats, CynorixList<BusCategory> busCategories, DtmCategory dtmCategory, CommunicationCapability communicationSupport)
+        protected TypeInfo(string name, string productManufacturerName, string revision, Guid typeId, DatasetFormats datasetFormats, CynorixList<BusCategory> busCategories, DtmCategory dtmCategory, CommunicationCapability communicationSupport)
         {
             // Stores the arguments as given; null strings or a null bus category list are not
             // rejected here.

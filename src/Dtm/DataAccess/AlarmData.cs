@@ -48,13 +48,11 @@ namespace Cynorix.Dtm.DataAccess
 		public override void Verify()
 		{
 			base.Verify();
-			// A null DatatypeInfo makes this line throw a NullReferenceException instead of a
-			// VerifyException.
 			var type = DatatypeInfo.Datatype;
-			// Only the numeric types and Enumerator are accepted; e.g. a string datatype fails.
-			if (type == Cynorix.Datatypes.Datatype.Real || type == Cynorix.Datatypes.Datatype.Double ||
-			    type == Cynorix.Datatypes.Datatype.Signed || type == Cynorix.Datatypes.Datatype.Unsigned ||
-			    type == Cynorix.Datatypes.Datatype.SignedLong || type == Cynorix.Datatypes.Datatype.UnsignedLong ||
+			// Only Float, Double, Int, UInt, Long, ULong and Enumerator are accepted; e.g. a string datatype fails.
+			if (type == Cynorix.Datatypes.Datatype.Float || type == Cynorix.Datatypes.Datatype.Double ||
+			    type == Cynorix.Datatypes.Datatype.Int || type == Cynorix.Datatypes.Datatype.UInt ||
+			    type == Cynorix.Datatypes.Datatype.Long || type == Cynorix.Datatypes.Datatype.ULong ||
 			    type == Cynorix.Datatypes.Datatype.Enumerator)
 				return;
 			// Any type not listed above ends here.

@@ -1,4 +1,3 @@
-using Cynorix.Dtm.Diagnosis;
 using System.Runtime.Serialization;
 
 namespace Cynorix.Dtm.Functions

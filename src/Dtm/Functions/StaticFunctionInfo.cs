@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 
-using Cynorix.Dtm.DeviceDescription;
 
 namespace Cynorix.Dtm.Functions
 {

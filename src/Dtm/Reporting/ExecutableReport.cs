@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Cynorix.Dtm.Information;
 
 namespace Cynorix.Dtm.Reporting
 {

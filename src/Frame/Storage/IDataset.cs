@@ -1,5 +1,4 @@
 using System;
-using Cynorix.Frame.Util;
 using Cynorix.Frame.Storage;
 
 namespace Cynorix.Frame.Storage {
