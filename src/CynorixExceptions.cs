@@ -88,6 +88,7 @@ namespace Cynorix
     /// A communication error has occurred at lower communication level.
     /// </summary>
     [Serializable()]
+    [KnownType(typeof(Communication.CommunicationError))]
     public sealed class CynorixCommunicationErrorException : CynorixException
     {
         /// <summary>

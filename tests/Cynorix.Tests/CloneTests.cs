@@ -1,4 +1,5 @@
 using System;
+using Cynorix.Datatypes;
 using Cynorix.Deployment;
 using Cynorix.Dtm;
 using Xunit;
@@ -32,6 +33,30 @@ namespace Cynorix.Tests
 
             assembly.SupportedNetStandardVersions.Add(new TargetNetStandard(new Version(2, 1)));
             Assert.Single(original.DtmRef.AssemblyInfo.SupportedNetStandardVersions);
+        }
+
+        [Fact]
+        public void CloneCopiesNestedObjectsListsAndArrays()
+        {
+            var info = VerifyTests.NewDeviceTypeInfo();
+
+            var clone = (DeviceTypeInfo)info.Clone();
+
+            Assert.NotSame(info.DatasetFormats, clone.DatasetFormats);
+            Assert.Equal(info.DatasetFormats.Used.Id, clone.DatasetFormats.Used.Id);
+            Assert.NotSame(info.BusCategories, clone.BusCategories);
+            Assert.NotSame(info.BusCategories[0], clone.BusCategories[0]);
+            Assert.Equal("Fieldbus", clone.BusCategories[0].ProtocolName);
+
+            var array = new ArrayDatatypeInfo(Datatype.Int) { ArrayDimensions = new uint[] { 2, 3 } };
+            var arrayClone = (ArrayDatatypeInfo)array.Clone();
+            Assert.Equal(array.ArrayDimensions, arrayClone.ArrayDimensions);
+            Assert.NotSame(array.ArrayDimensions, arrayClone.ArrayDimensions);
+
+            var jagged = new BinaryByteArrayArrayValue(new[] { new byte[] { 1, 2 } });
+            var jaggedClone = (byte[][])jagged.Clone().Value;
+            Assert.Equal(new byte[] { 1, 2 }, jaggedClone[0]);
+            Assert.NotSame(((byte[][])jagged.Value)[0], jaggedClone[0]);
         }
     }
 }
