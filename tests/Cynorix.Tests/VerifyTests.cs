@@ -61,9 +61,9 @@ namespace Cynorix.Tests
             return new UiFunction(id, "Function " + id, true, false) { ApplicationId = applicationId };
         }
 
-        static CynorixList<FunctionItem> Items(params FunctionItem[] items)
+        static CynorixList<T> Items<T>(params T[] items) where T : CynorixDatatype<T>
         {
-            var list = new CynorixList<FunctionItem>();
+            var list = new CynorixList<T>();
             list.AddRange(items);
             return list;
         }
@@ -74,19 +74,19 @@ namespace Cynorix.Tests
             var valid = new FunctionInfo
             {
                 DefaultFunctionId = 2,
-                FunctionItems = Items(Function(1, ApplicationId.Configuration),
-                    new FunctionGroup("Group", true, Items(Function(2)), false),
-                    new ModuleFunctionGroup("M1", "Module", true, Items(Function(3, ApplicationId.Configuration)), false)),
+                FunctionItems = Items<FunctionItem>(Function(1, ApplicationId.Configuration),
+                    new FunctionGroup("Group", true, Items<FunctionItem>(Function(2)), false),
+                    new ModuleFunctionGroup("M1", "Module", true, Items<FunctionItem>(Function(3, ApplicationId.Configuration)), false)),
             };
             valid.Verify();
 
-            var duplicateId = new FunctionInfo { FunctionItems = Items(Function(1), new FunctionGroup("Group", true, Items(Function(1)), false)) };
+            var duplicateId = new FunctionInfo { FunctionItems = Items<FunctionItem>(Function(1), new FunctionGroup("Group", true, Items<FunctionItem>(Function(1)), false)) };
             Assert.Throws<VerifyException>(() => duplicateId.Verify());
-            var standardInGroup = new FunctionInfo { FunctionItems = Items(new FunctionGroup("Group", true, Items(Function(1, ApplicationId.Diagnosis)), false)) };
+            var standardInGroup = new FunctionInfo { FunctionItems = Items<FunctionItem>(new FunctionGroup("Group", true, Items<FunctionItem>(Function(1, ApplicationId.Diagnosis)), false)) };
             Assert.Throws<VerifyException>(() => standardInGroup.Verify());
-            var duplicateApplicationId = new FunctionInfo { FunctionItems = Items(Function(1, ApplicationId.Diagnosis), Function(2, ApplicationId.Diagnosis)) };
+            var duplicateApplicationId = new FunctionInfo { FunctionItems = Items<FunctionItem>(Function(1, ApplicationId.Diagnosis), Function(2, ApplicationId.Diagnosis)) };
             Assert.Throws<VerifyException>(() => duplicateApplicationId.Verify());
-            var unknownDefault = new FunctionInfo { DefaultFunctionId = 9, FunctionItems = Items(Function(1)) };
+            var unknownDefault = new FunctionInfo { DefaultFunctionId = 9, FunctionItems = Items<FunctionItem>(Function(1)) };
             Assert.Throws<VerifyException>(() => unknownDefault.Verify());
         }
 
@@ -95,23 +95,16 @@ namespace Cynorix.Tests
             return new ExecutableReport("Report " + id, false, id) { ApplicationId = applicationId };
         }
 
-        static CynorixList<ReportItem> Reports(params ReportItem[] items)
-        {
-            var list = new CynorixList<ReportItem>();
-            list.AddRange(items);
-            return list;
-        }
-
         [Fact]
         public void ReportCatalogRules()
         {
-            new ReportInfo { AvailableReports = Reports(Report(1, ApplicationId.Diagnosis), new ReportGroup("Group", Reports(Report(2)))) }.Verify();
+            new ReportInfo { AvailableReports = Items<ReportItem>(Report(1, ApplicationId.Diagnosis), new ReportGroup("Group", Items<ReportItem>(Report(2)))) }.Verify();
 
-            var duplicateId = new ReportInfo { AvailableReports = Reports(Report(1), new ReportGroup("Group", Reports(Report(1)))) };
+            var duplicateId = new ReportInfo { AvailableReports = Items<ReportItem>(Report(1), new ReportGroup("Group", Items<ReportItem>(Report(1)))) };
             Assert.Throws<VerifyException>(() => duplicateId.Verify());
-            var standardInGroup = new ReportInfo { AvailableReports = Reports(new ReportGroup("Group", Reports(Report(1, ApplicationId.Diagnosis)))) };
+            var standardInGroup = new ReportInfo { AvailableReports = Items<ReportItem>(new ReportGroup("Group", Items<ReportItem>(Report(1, ApplicationId.Diagnosis)))) };
             Assert.Throws<VerifyException>(() => standardInGroup.Verify());
-            var duplicateApplicationId = new ReportInfo { AvailableReports = Reports(Report(1, ApplicationId.Diagnosis), Report(2, ApplicationId.Diagnosis)) };
+            var duplicateApplicationId = new ReportInfo { AvailableReports = Items<ReportItem>(Report(1, ApplicationId.Diagnosis), Report(2, ApplicationId.Diagnosis)) };
             Assert.Throws<VerifyException>(() => duplicateApplicationId.Verify());
         }
 
