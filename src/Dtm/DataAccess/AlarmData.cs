@@ -49,7 +49,8 @@ namespace Cynorix.Dtm.DataAccess
 		{
 			base.Verify();
 			var type = DatatypeInfo.Datatype;
-			// Only Float, Double, Int, UInt, Long, ULong and Enumerator are accepted; e.g. a string datatype fails.
+			// Only Float, Double, Int, UInt, Long, ULong and Enumerator are accepted; e.g. a string
+			// datatype fails.
 			if (type == Cynorix.Datatypes.Datatype.Float || type == Cynorix.Datatypes.Datatype.Double ||
 			    type == Cynorix.Datatypes.Datatype.Int || type == Cynorix.Datatypes.Datatype.UInt ||
 			    type == Cynorix.Datatypes.Datatype.Long || type == Cynorix.Datatypes.Datatype.ULong ||
