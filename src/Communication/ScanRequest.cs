@@ -5,7 +5,7 @@ using Cynorix;
 namespace Cynorix.Communication
 {
 	/// <summary>
-	/// When ScanMode is RangeOfAddresses, Ranges must be non-null, because Verify dereferences it.
+	/// When ScanMode is RangeOfAddresses, Ranges must be non-null, else Verify rejects the request.
 	/// </summary>
 	[DataContract]
 	public sealed class ScanRequest : CynorixDatatype<ScanRequest>
@@ -43,10 +43,12 @@ namespace Cynorix.Communication
 		{
 			// The base checks run first, so their failures are reported before the range checks.
 			base.Verify();
-			// A null Ranges in this mode raises NullReferenceException instead of a verification
-			// error.
 			if (ScanMode == ScanMode.RangeOfAddresses)
+			{
+				if (Ranges == null)
+					throw new VerifyException("Ranges shall be specified if ScanMode is RangeOfAddresses!");
 				Ranges.Verify();
+			}
 		}
 	}
 }

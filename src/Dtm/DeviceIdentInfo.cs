@@ -407,9 +407,9 @@ namespace Cynorix.Dtm
         }
 
         /// <summary>
-        /// A pattern only counts when it matches the whole scanned value. For example, pattern
-        /// "1.2" on "1.23" finds "1.2", which is not the full value, so it fails. Any one accepting
-        /// pattern is enough.
+        /// A pattern only counts when it matches the whole scanned value: it is anchored at both
+        /// ends, so pattern "1.2" fails on "1.23" and "FM|FM-[0-9]+" matches "FM-100". Any one
+        /// accepting pattern is enough.
         /// </summary>
         private bool MatchRegularExpressions(DeviceScanValue deviceScanValue, out MatchErrorType? matchErrorType)
         {
@@ -418,7 +418,7 @@ namespace Cynorix.Dtm
             {
                 // Each regex is compiled anew on every call, and an invalid pattern throws
                 // ArgumentException here.
-                var regex = new System.Text.RegularExpressions.Regex(regularExpression.Text);
+                var regex = new System.Text.RegularExpressions.Regex(@"\A(?:" + regularExpression.Text + @")\z");
                 var regExMatch = regex.Match(deviceScanValue.Value);
                 bool result = regExMatch.Success;
                 if (result)

@@ -30,6 +30,15 @@ namespace Cynorix.Tests
             Assert.Null(result.DeviceTypeIdError);
         }
 
+        [Fact]
+        public void PatternWhoseFirstMatchIsAPrefixStillMatchesTheWholeValue()
+        {
+            var driver = Driver();
+            driver.ProtocolSpecificIdentInfo.DeviceType = new DeviceIdentValue<string>(new CynorixList<RegularExpression>(new RegularExpression("FM|FM-[0-9]+")));
+
+            Assert.Equal(MatchLevel.FullMatch, driver.Match(Scan()).MatchLevel);
+        }
+
         [Theory]
         [InlineData("0x2B", "FM-100", "Vendor", MatchErrorType.StringCompareFailed)]
         [InlineData("0x2A", "FM-100X", "DeviceType", MatchErrorType.RegularExpressionFailed)]
