@@ -422,8 +422,6 @@ namespace Cynorix.Dtm
                 var regExMatch = regex.Match(deviceScanValue.Value);
                 bool result = regExMatch.Success;
                 if (result)
-                    result = regExMatch.Value == deviceScanValue.Value;
-                if (result)
                     return true;
             }
 
