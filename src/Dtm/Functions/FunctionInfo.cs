@@ -87,7 +87,7 @@ namespace Cynorix.Dtm.Functions
 					// Module groups are treated as a new root, so standard functions are allowed
 					// inside them; DocumentFunction items are skipped entirely.
 					if (functionGroup is ModuleFunctionGroup)
-						VerifyList(((ModuleFunctionGroup) functionGroup).FunctionItems, true, functionIds);
+						VerifyList(functionGroup.FunctionItems, true, functionIds);
 					else
 						VerifyList(functionGroup.FunctionItems, false, functionIds);
 				}
