@@ -419,9 +419,7 @@ namespace Cynorix.Dtm
                 // Each regex is compiled anew on every call, and an invalid pattern throws
                 // ArgumentException here.
                 var regex = new System.Text.RegularExpressions.Regex(@"\A(?:" + regularExpression.Text + @")\z");
-                var regExMatch = regex.Match(deviceScanValue.Value);
-                bool result = regExMatch.Success;
-                if (result)
+                if (regex.IsMatch(deviceScanValue.Value))
                     return true;
             }
 
